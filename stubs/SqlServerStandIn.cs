@@ -72,7 +72,7 @@ namespace SqlServerStandIn {
 		}
 
 		// T-SQL to SQLite, on the text alone.
-		internal static string ToSqlite(string sql) {
+		private static string ToSqlite(string sql) {
 			sql = sql.Replace("[dbo].", "");
 			sql = sql.Replace("CONVERT(Int,SCOPE_IDENTITY())", "last_insert_rowid()");
 			sql = Regex.Replace(sql, @"(?<!;)\r?\n[ \t]*\r?\n", ";$0");
