@@ -46,7 +46,7 @@ namespace MetrologSW {
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return Tuple.Create(Obor, Nazev, RozsahMin, RozsahMax, Rozlisitelnost, Jednotky, KalPerioda).GetHashCode();
 		}
 
 		public Meridlo()
@@ -278,7 +278,7 @@ namespace MetrologSW {
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return Tuple.Create(Stredisko, Umísteni).GetHashCode();
 		}
 
 		public Misto()

@@ -453,10 +453,10 @@ namespace MetrologSW {
 		public System.Nullable<System.DateTime> _KalibraceKonci {
 			get {
 				var meridla_id = from test in Evidence
-								 where test.Kalibrace.Value == this.Id
+								 where test.Kalibrace.Value == this.Id && test.Meridlo1?.KalPerioda != null
 								 select test.Meridlo1.KalPerioda;
 				if (meridla_id.Count() > 0) {
-					return this.Datum.Value.AddDays((int)(meridla_id.First() * 365.25));
+					return this.Datum?.AddDays((int)(meridla_id.First() * 365.25));
 				} else return null;
 			}
 		}
@@ -491,7 +491,7 @@ namespace MetrologSW {
 		}
 
 		public override int GetHashCode() {
-			return base.GetHashCode();
+			return Tuple.Create(KalibList, Datum, Stav, Kalibroval).GetHashCode();
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -676,7 +676,7 @@ namespace MetrologSW {
 		}
 
 		public override int GetHashCode() {
-			return base.GetHashCode();
+			return Tuple.Create(Spolecnost, Prijmeni, Jmeno).GetHashCode();
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]

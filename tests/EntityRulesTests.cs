@@ -1,5 +1,6 @@
 namespace MetrologSW.Tests {
 	using System;
+	using System.Collections.Generic;
 	using System.Data.Linq;
 	using Xunit;
 
@@ -14,6 +15,15 @@ namespace MetrologSW.Tests {
 			var evidence = new Evidence { Meridlo1 = new Meridlo { KalPerioda = 2 }, Kalibrace1 = calibration };
 			Assert.Equal(new DateTime(2027, 3, 1), calibration._KalibraceKonci);
 			Assert.Equal(new DateTime(2027, 3, 1).ToShortDateString(), calibration.ToString());
+
+			// Records without an instrument type, or whose type has no period, give no due date.
+			new Evidence { Kalibrace1 = calibration };
+			new Evidence { Meridlo1 = new Meridlo(), Kalibrace1 = calibration };
+			Assert.Equal(new DateTime(2027, 3, 1), calibration._KalibraceKonci);
+
+			var undated = new Kalibrace();
+			new Evidence { Meridlo1 = new Meridlo { KalPerioda = 2 }, Kalibrace1 = undated };
+			Assert.Equal("", undated.ToString());
 		}
 
 		[Fact]
@@ -38,6 +48,7 @@ namespace MetrologSW.Tests {
 		static void AssertSpotted<T>(Func<T> make, Action<T> change) {
 			T entry = make(), other = make();
 			Assert.True(entry.Equals(other));
+			Assert.Single(new HashSet<T> { entry, other });
 			change(other);
 			Assert.False(entry.Equals(other));
 			Assert.False(entry.Equals(null));
