@@ -16,7 +16,7 @@ namespace MetrologSW.Tests {
 			Assert.Equal(new DateTime(2027, 3, 1), calibration._KalibraceKonci);
 			Assert.Equal(new DateTime(2027, 3, 1).ToShortDateString(), calibration.ToString());
 
-			// Records without an instrument type, or whose type has no period, give no due date.
+			// Records without an instrument type, or whose type has no period, are passed over.
 			new Evidence { Kalibrace1 = calibration };
 			new Evidence { Meridlo1 = new Meridlo(), Kalibrace1 = calibration };
 			Assert.Equal(new DateTime(2027, 3, 1), calibration._KalibraceKonci);
