@@ -452,11 +452,11 @@ namespace MetrologSW {
 
 		public System.Nullable<System.DateTime> _KalibraceKonci {
 			get {
-				var meridla_id = from test in Evidence
-								 where test.Kalibrace.Value == this.Id && test.Meridlo1?.KalPerioda != null
-								 select test.Meridlo1.KalPerioda;
-				if (meridla_id.Count() > 0) {
-					return this.Datum?.AddDays((int)(meridla_id.First() * 365.25));
+				var periody = from evidence in Evidence
+							  where evidence.Kalibrace.Value == this.Id && evidence.Meridlo1?.KalPerioda != null
+							  select evidence.Meridlo1.KalPerioda;
+				if (periody.Count() > 0) {
+					return this.Datum?.AddDays((int)(periody.First() * 365.25));
 				} else return null;
 			}
 		}
